@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
-using Alpata.Model.General;
+using Telvenor.Model.General;
 
 namespace GalbeLor.General.Model.Entities
 {
