@@ -1,10 +1,10 @@
 namespace GalbeLor.Payment.Api.Model;
+/// <summary>
+/// Only masked contact details are carried here, so this shape can be shown to the payer
+/// without exposing the full phone or email.
+/// </summary>
 public class IstenilenOdemePublicDetailResult
 {
-    /// <summary>
-    /// Only masked contact details are carried here, so this shape can be shown to the payer
-    /// without exposing the full phone or email.
-    /// </summary>
     public Guid Guid { get; set; }
     public double Tutar { get; set; }
     public DateTime GecerlilikTarihi { get; set; }
